@@ -39,8 +39,8 @@ namespace CTY
 			if (openFileDialog1.ShowDialog()==DialogResult.OK)
 			{
 				textBoxFilnavn.Text=openFileDialog1.FileName;
-				// The buttons carry DialogResult Cancel. Resetting it to None keeps the form open
-				// after browsing.
+				// Browse carries no DialogResult (Mono closes a modal form as soon as a button
+				// sets one), so the form stays open after browsing.
 				DialogResult=DialogResult.None;
 			}
 			ValiderButtonImporter();
@@ -128,8 +128,8 @@ namespace CTY
 				land.DebugPrint();
 				m_lande.Add(land);
 
-				// The two-character fields are taken from columns 26 and 31. Every prefix of this
-				// country gets them as its itu and cq, in that order.
+				// The CQ zone sits in column 26 and the ITU zone in column 31. They are each
+				// prefix's zones unless the entry overrides them.
 				sDxcc = s.Substring(26,2);
 				sEnt = s.Substring(31,2);
 
@@ -168,6 +168,7 @@ namespace CTY
 						cqTmp = sDxcc;
 						int start = 0;
 						int slut = 0;
+						// "(n)" overrides the CQ zone and "[n]" the ITU zone.
 						if (line2.Contains("("))
 						{
 							start = line2.IndexOf("(") + 1;
@@ -179,7 +180,7 @@ namespace CTY
 						{
 							start = line2.IndexOf("[") + 1;
 							slut = line2.IndexOf("]") - start;
-							cqTmp = line2.Substring(start,slut).PadLeft(2,'0');
+							ituTmp = line2.Substring(start,slut).PadLeft(2,'0');
 						}
 
 						// The suffix checks run twice, so an entry carrying both a (..) and a [..]
@@ -206,7 +207,7 @@ namespace CTY
 
                         if (line2.StartsWith("="))
                         {
-                            line2 = line2.Substring(2);
+                            line2 = line2.Substring(1);
                         }
 
                         c = d + 1;
@@ -225,7 +226,7 @@ namespace CTY
 						// sorting.
 						prefixTmp = prefixTmp.PadRight(PREFIX_LENGTH, 'å');
 
-						refpfx2 = new RefPrefix(land.MainPrefix,prefixTmp,sDxcc,sEnt);
+						refpfx2 = new RefPrefix(land.MainPrefix,prefixTmp,ituTmp,cqTmp);
 						refpfx2.DebugPrint();
 						m_refPrefixes.Add(refpfx2);
 					}

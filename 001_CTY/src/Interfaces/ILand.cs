@@ -1,0 +1,7 @@
+namespace CTY.Interfaces
+{
+    public interface ILand
+    {
+        bool Worked { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace CTY.Interfaces
+{
+    public interface ILande
+    {
+        void Clear();
+
+        void Add(Land land);
+
+        int GetAntal();
+
+        void Serialize();
+    }
+}

@@ -1,0 +1,6 @@
+namespace CTY.Interfaces
+{
+    public interface IPrefix
+    {
+    }
+}
