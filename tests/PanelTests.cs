@@ -12,13 +12,18 @@ namespace Tests
 {
     public class PanelTests
     {
-        internal static ucFFQSO NewPanel(string area = "OZFF-0002")
+        internal static void SetSettings(string area)
         {
             Settings.Default.ActivationArea = area;
             Settings.Default.MyCall = "OZ1ABC";
             Settings.Default.OperatorCall = "OZ2OP";
             Settings.Default.Band = "20M";
             Settings.Default.Mode = "CW";
+        }
+
+        private static ucFFQSO NewPanel(string area = "OZFF-0002")
+        {
+            SetSettings(area);
             var form = new Form();
             var panel = new ucFFQSO();
             form.Controls.Add(panel);

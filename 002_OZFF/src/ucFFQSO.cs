@@ -44,12 +44,13 @@ namespace OZFF
         /// </summary>
         public void QsoFromRow(dsQSO.QSOTableRow row)
         {
+            // The mode goes first: its change event resets both reports.
+            this.comboBoxMode.Text = row.Mode;
             this.textBoxCallsignCall.Text = row.Call;
             this.textBoxRstR.Text = row.RstR;
             this.textBoxRstS.Text = row.RstS;
             this.dateTimePickerUTC.Value = row.UTC;
             this.comboBoxBands.Text = row.Band;
-            this.comboBoxMode.Text = row.Mode;
             this.TextBoxCallsignOperator.Text = row.Operator;
             this.textBoxCallsignMyCall.Text = row.MyCall;
             this.comboBoxActivateArea.Text = row.ActivatedArea;
