@@ -13,11 +13,17 @@ namespace Tests
     {
         private static readonly string Log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OZFFLog.xml");
 
-        private static FormOZFF Start()
+        /// <summary>Starts the main window on an empty log and logs OZ5XX in CW with Enter.</summary>
+        private static FormOZFF StartAndLog(out ucFFQSO panel)
         {
+            File.Delete(Log);
             PanelTests.SetSettings("OZFF-0002");
             var form = new FormOZFF();
             form.Show();
+            panel = Gui.Field<ucFFQSO>(form, "ucFFQSO1");
+            panel.Call.Text = "OZ5XX";
+            panel.rstSent.Text = "579";
+            Enter(form);
             return form;
         }
 
@@ -42,13 +48,7 @@ namespace Tests
         [Fact]
         public void EnterLogsTheContactAndSavesTheLog()
         {
-            File.Delete(Log);
-            var form = Start();
-            var panel = Gui.Field<ucFFQSO>(form, "ucFFQSO1");
-            panel.Call.Text = "OZ5XX";
-            panel.rstSent.Text = "579";
-            Enter(form);
-
+            var form = StartAndLog(out var panel);
             var row = Assert.Single(Saved().Rows) as dsQSO.QSOTableRow;
             Assert.Equal(("OZ5XX", "579", "599", "20M", "CW", "OZFF-0002"), (row.Call, row.RstS, row.RstR, row.Band, row.Mode, row.ActivatedArea));
             Assert.Equal(0, row.UTC.Second);
@@ -60,12 +60,7 @@ namespace Tests
         [Fact]
         public void DoubleClickEditsTheRowInPlace()
         {
-            File.Delete(Log);
-            var form = Start();
-            var panel = Gui.Field<ucFFQSO>(form, "ucFFQSO1");
-            panel.Call.Text = "OZ5XX";
-            panel.rstSent.Text = "579";
-            Enter(form);
+            var form = StartAndLog(out var panel);
             Gui.Field<ComboBox>(panel, "comboBoxMode").Text = "SSB";
 
             Raise(Gui.Field<DataGridView>(form, "dataGridViewLog"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
