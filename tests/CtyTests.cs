@@ -22,8 +22,7 @@ namespace Tests
             using (var form = new FormImporterCtyDat(new Lande(), new RefPrefixes()))
             {
                 form.Show();
-                var dialog = (OpenFileDialog)typeof(FormImporterCtyDat).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                dialog.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cty.dat");
+                Gui.Field<OpenFileDialog>(form, "openFileDialog1").FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cty.dat");
                 typeof(FormImporterCtyDat).GetMethod("buttonImporter_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
             }
         }
