@@ -1,5 +1,6 @@
 using CTY;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -18,7 +19,7 @@ namespace Tests
         /// <summary>Imports tests/cty.dat through the real dialog, as Browse and Import would.</summary>
         internal static void Import()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("da-DK");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             using (var form = new FormImporterCtyDat(new Lande(), new RefPrefixes()))
             {
                 form.Show();
@@ -36,11 +37,11 @@ namespace Tests
 
             var lande = new Lande();
             lande.Deserialize();
-            Assert.Equal(3, lande.GetAntal());
+            Assert.Equal(4, lande.GetAntal());
             var prefixes = new RefPrefixes();
             prefixes.Deserialize();
             var list = prefixes.RefPrefixList.ConvertAll(p => p.SubPrefix);
-            Assert.Equal(new[] { "5P", "5Q", "OU", "OV", "OW", "OX", "OY", "OZ1XYZ", "OZ5", "OZ", "XP" }, list);
+            Assert.Equal(new[] { "5P", "5Q", "IT9", "IW9", "OU", "OV", "OW", "OX", "OY", "OZ1XYZ", "OZ5", "OZ", "XP" }, list);
         }
 
         [Fact]
@@ -54,6 +55,7 @@ namespace Tests
             Assert.Equal(("18", "14"), (Find("OZ").Itu, Find("OZ").Cq));
             Assert.Equal(("75", "40"), (Find("OZ1XYZ").Itu, Find("OZ1XYZ").Cq));
             Assert.Equal(("27", "15", "OY"), (Find("OZ5").Itu, Find("OZ5").Cq, Find("OZ5").MainPrefix));
+            Assert.Contains(new RefPrefix { SubPrefix = "OZ5" }, new HashSet<RefPrefix>(prefixes.RefPrefixList));
         }
 
         [Fact]
@@ -65,8 +67,9 @@ namespace Tests
 
             Land land = store.GetLand("OZ1ABC");
             Assert.Equal(("Denmark", "EU", 56f, -10f, -1f, true), (land.Landenavn, land.Kontinent, land.Lattitude, land.Longtidtude, land.UtcOffset, land.DxccLand));
-            Assert.Equal("Faroe Islands", store.GetLand("OZ5AA").Landenavn);
-            Assert.False(store.GetLand("OZ5AA").DxccLand);
+            Assert.Contains(new Land { MainPrefix = "OZ" }, new HashSet<Land> { land });
+            Assert.Equal(("Faroe Islands", true), (store.GetLand("OZ5AA").Landenavn, store.GetLand("OZ5AA").DxccLand));
+            Assert.Equal(("IT9", "Sicily", 37.5f, false), (store.GetLand("IW9AB").MainPrefix, store.GetLand("IW9AB").Landenavn, store.GetLand("IW9AB").Lattitude, store.GetLand("IW9AB").DxccLand));
             Assert.Null(store.GetLand("W1AW"));
         }
 

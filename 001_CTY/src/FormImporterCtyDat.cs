@@ -1,6 +1,7 @@
 using CTY.Common;
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -91,38 +92,30 @@ namespace CTY
 				GetInfo(s,out landenavnTmp,out kontinentTmp,out mainPrefixTmp);
 
 				bool dxccLand = true;
-				// A main prefix starting with '*' marks a non-DXCC entry. Lines are skipped up to
-				// the next header line (one ending in ':'). Country data is then taken from that
-				// header, and the country is stored with dxccLand false.
+				// A main prefix starting with '*' marks a non-DXCC entry. It is stored under the
+				// prefix without the '*', with its own prefix block, and with dxccLand false.
 				if (mainPrefixTmp.StartsWith("*"))
 				{
-					mainPrefixTmp = mainPrefixTmp.Substring(2);
-					do
-					{
-						s = sr.ReadLine();
-						Debug.WriteLine(s);
-						progressBar1.Value = (int)sr.BaseStream.Position;
-					}
-					while(!s.EndsWith(":"));
-					GetInfo(s,out landenavnTmp,out kontinentTmp,out mainPrefixTmp);
+					mainPrefixTmp = mainPrefixTmp.Substring(1);
 					dxccLand = false;
 				}
 
 				string tmp = string.Empty;
 				// The values sit in fixed columns: latitude at 40, longitude at 50 and UTC offset
-				// at 61. The '.' is replaced by ',' so float.Parse reads it under a comma-decimal
-				// culture, e.g. "55.67" becomes "55,67". A value without '.' throws.
+				// at 61. The '.' is replaced by ',' and float.Parse reads it under the Danish
+				// culture, whatever the machine's culture, e.g. "55.67" becomes "55,67". A value
+				// without '.' throws.
 				tmp = s.Substring(40,7).Trim(); //Breddegrad
 				tmp = tmp.Substring(0, tmp.IndexOf(".")) + "," + tmp.Substring(tmp.IndexOf(".") + 1);
-				float lattitude = float.Parse(tmp);
+				float lattitude = float.Parse(tmp, CultureInfo.GetCultureInfo("da-DK"));
 
 				tmp = s.Substring(50,7).Trim(); //Længdegrad
 				tmp = tmp.Substring(0, tmp.IndexOf(".")) + "," + tmp.Substring(tmp.IndexOf(".") + 1);
-				float longitude = float.Parse(tmp);
+				float longitude = float.Parse(tmp, CultureInfo.GetCultureInfo("da-DK"));
 
 				tmp = s.Substring(61,5).Trim(); //UTC-offset
 				tmp = tmp.Substring(0, tmp.IndexOf(".")) + "," + tmp.Substring(tmp.IndexOf(".") + 1);
-				float utcoffset = float.Parse(tmp);
+				float utcoffset = float.Parse(tmp, CultureInfo.GetCultureInfo("da-DK"));
 
 				land = new Land(mainPrefixTmp,landenavnTmp,kontinentTmp,lattitude,longitude,utcoffset,dxccLand);
 				land.DebugPrint();

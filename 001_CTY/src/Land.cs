@@ -106,7 +106,7 @@ namespace CTY
 		    // Two countries are equal when their main prefixes match. Other fields are ignored.
 		    if (obj is Land other)
             {
-                return m_mainPrefix.Equals(other.m_mainPrefix);
+                return string.Equals(m_mainPrefix, other.m_mainPrefix);
             }
             else
             {
@@ -116,8 +116,8 @@ namespace CTY
 
 		public override int GetHashCode()
 		{
-			// The hash code comes from object identity, independent of MainPrefix.
-			return base.GetHashCode();
+			// The hash code comes from MainPrefix, as Equals does.
+			return m_mainPrefix?.GetHashCode() ?? 0;
 		}
 
 		public override string ToString()

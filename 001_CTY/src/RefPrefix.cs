@@ -92,8 +92,8 @@ namespace CTY
 
 		public override int GetHashCode()
 		{
-			// The hash code comes from object identity, not from SubPrefix.
-			return base.GetHashCode();
+			// The hash code comes from SubPrefix, as Equals does.
+			return SubPrefix.GetHashCode();
 		}
 
 		public override string ToString()
