@@ -75,8 +75,8 @@ namespace CTY
 			// within int range.
 			progressBar1.Maximum = (int)sr.BaseStream.Length;
 			string s = string.Empty;
-		    string sEnt = string.Empty;
-		    string sDxcc = string.Empty;
+		    string sItu = string.Empty;
+		    string sCq = string.Empty;
 
 			Land land = null;
 			m_refPrefixes.Clear();
@@ -123,8 +123,8 @@ namespace CTY
 
 				// The CQ zone sits in column 26 and the ITU zone in column 31. They are each
 				// prefix's zones unless the entry overrides them.
-				sDxcc = s.Substring(26,2);
-				sEnt = s.Substring(31,2);
+				sCq = s.Substring(26,2);
+				sItu = s.Substring(31,2);
 
 				int c = 0;
 				int d = 0;
@@ -139,8 +139,7 @@ namespace CTY
 				{
 					s = sr.ReadLine();
 					progressBar1.Value = (int)sr.BaseStream.Position;
-					int length = s.Length;
-					Debug.WriteLine(length.ToString() + ", " + s);
+					Debug.WriteLine(s.Length.ToString() + ", " + s);
 
 					// Prefix lines begin with four characters of indent. Entries are separated by
 					// ',' and the last entry on the block ends with ';'.
@@ -157,8 +156,8 @@ namespace CTY
 
 						line2 = s.Substring(c,d-c);
 
-						ituTmp = sEnt;
-						cqTmp = sDxcc;
+						ituTmp = sItu;
+						cqTmp = sCq;
 						int start = 0;
 						int slut = 0;
 						// "(n)" overrides the CQ zone and "[n]" the ITU zone.
@@ -231,9 +230,6 @@ namespace CTY
             //***** End - Indlæs ctyfil *****
 
             //***** Start - Sorter Prefix Liste *****
-            int landeAntal = m_lande.GetAntal();
-		    int prefixAntal = m_refPrefixes.GetAntal();
-
             labelCheckSortPrefix.Text = "Ö";
 		    labelCheckSortPrefix.Update();
 
@@ -245,13 +241,11 @@ namespace CTY
 		    m_refPrefixes.RefPrefixList.Sort();
 
             progressBar1.Value = 0;
-            string trimchars = "å";
-            char[] trim = trimchars.ToCharArray();
             foreach (RefPrefix pfx in m_refPrefixes.RefPrefixList)
 		    {
 		        progressBar1.Value++;
 
-                pfx.SubPrefix = pfx.SubPrefix.TrimEnd(trim);
+                pfx.SubPrefix = pfx.SubPrefix.TrimEnd('å');
             }
             //***** End - Sorter Prefix Liste *****
 

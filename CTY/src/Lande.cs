@@ -120,8 +120,7 @@ namespace CTY
 
         private IList<Land> GetLandeList()
         {
-            IList<Land> retLande = new List<Land>(m_landeDictionary.Values);
-            return retLande;
+            return new List<Land>(m_landeDictionary.Values);
         }
         #endregion
 

@@ -56,8 +56,8 @@ namespace CTY
 		{
 			Debug.Write("refPfx: " + m_mainPrefix);
 			Debug.Write(", pfx: " + m_subPrefix);
-			Debug.Write(", itu: " + m_itu.ToString());
-			Debug.Write(", cq: " + m_cq.ToString());
+			Debug.Write(", itu: " + m_itu);
+			Debug.Write(", cq: " + m_cq);
 		}
 
 		/// <summary>
