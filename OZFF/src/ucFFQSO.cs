@@ -184,14 +184,14 @@ namespace OZFF
             // A mode that does not parse leaves modeType at its default, and RST checking then
             // runs against that mode.
             Enum.TryParse(this.comboBoxMode.Text, out modeType);
-            RST rcvdRST;
-            if (this.ValiderRST(this.textBoxRstS, modeType, out rcvdRST) == false)
+            RST sentRST;
+            if (this.ValiderRST(this.textBoxRstS, modeType, out sentRST) == false)
             {
                 this.textBoxRstS.Focus();
                 return false;
             }
-            RST sentRST;
-            if (this.ValiderRST(this.textBoxRstR, modeType, out sentRST) == false)
+            RST rcvdRST;
+            if (this.ValiderRST(this.textBoxRstR, modeType, out rcvdRST) == false)
             {
                 this.textBoxRstR.Focus();
                 return false;
@@ -202,7 +202,7 @@ namespace OZFF
                 this.textBoxP2P.Focus();
                 return false;
             }
-            this.SetQso(factory, sentRST, rcvdRST);
+            this.SetQso(factory, rcvdRST, sentRST);
             this.CheckSettings();
             return true;
 
@@ -212,8 +212,7 @@ namespace OZFF
         {
             if (this.comboBoxActivateArea.Text.Length == 0)
             {
-                var errMsg = "Choose area to activate.";
-                Utils.ShowError(errMsg);
+                Utils.ShowError("Choose area to activate.");
                 this.comboBoxActivateArea.Focus();
                 return false;
             }
@@ -258,10 +257,10 @@ namespace OZFF
         }
         private void SetQso(CallsignFactory callsignFactory, RST rcvdRST, RST sentRST)
         {
-            var localTime = this.dateTimePickerUTC.Value;
+            var pickerTime = this.dateTimePickerUTC.Value;
             // Seconds are dropped so the logged time is whole minutes: 14:32:47 is stored as
             // 14:32:00.
-            var utcTime = new DateTime(localTime.Year, localTime.Month, localTime.Day, localTime.Hour, localTime.Minute, 0);
+            var utcTime = new DateTime(pickerTime.Year, pickerTime.Month, pickerTime.Day, pickerTime.Hour, pickerTime.Minute, 0);
             Enum.TryParse(this.comboBoxMode.Text, out ModeType modeType);
             var bandname = "b" + this.comboBoxBands.Text;
             // If the band text does not parse, bandType keeps the enum's default value and no
@@ -289,8 +288,7 @@ namespace OZFF
             rst = new RST(textBoxRst.Text, modeType);
             if (rst.ErValid() == false)
             {
-                var errr = rst.Fejl;
-                Utils.ShowError(errr);
+                Utils.ShowError(rst.Fejl);
                 return false;
             }
             return true;
@@ -312,11 +310,9 @@ namespace OZFF
         /// </summary>
         private void CheckPortabel(TextBoxCallsign textBoxCallsign, CallsignFactory factory)
         {
-            var temp = factory.GetCallsign(textBoxCallsign.Text);
-            if (temp.ErPortabel)
+            if (factory.GetCallsign(textBoxCallsign.Text).ErPortabel)
             {
-                var msg = "Please do not use /P in operator callsign";
-                Utils.ShowError(msg);
+                Utils.ShowError("Please do not use /P in operator callsign");
             }
         }
         private bool ValiderArea(TextBox textbox)
@@ -405,7 +401,7 @@ namespace OZFF
             this.dateTimePickerUTC.Value = DateTime.UtcNow;
             // Makes the next tick land at the start of the next minute. At second 45 the interval
             // is (60 - 45) * 1000 = 15000 ms, and at second 0 it is a full 60000 ms.
-            this.timerUTC.Interval = (60 - System.DateTime.Now.Second) * 1000;
+            this.timerUTC.Interval = (60 - DateTime.Now.Second) * 1000;
         }
         public void FillAreasFromWorld(ComboBox comboBoxActivateArea, string areaName)
         {
